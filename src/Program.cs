@@ -324,7 +324,7 @@ public class SF_MutingPar_V1_00
         this.F_TRIG_S_MutingSwitch22.CLK = this.InternalS_MutingSwitch22;
         this.F_TRIG_S_MutingSwitch22.__F_TRIG();
         this.Q_F_TRIG_S_MutingSwitch22 = this.F_TRIG_S_MutingSwitch22.Q;
-        this.InternalDiagCodeX = (ushort)((uint)(ACTF.__ACTF(this.InternalS_MutingSwitch11, __CONST_WORD_16, __CONST_WORD_0)) | (uint)(ACTF.__ACTF(this.InternalS_MutingSwitch12, __CONST_WORD_32, __CONST_WORD_0)) | (uint)(ACTF.__ACTF(this.InternalS_MutingSwitch21, __CONST_WORD_64, __CONST_WORD_0)) | (uint)(ACTF.__ACTF(this.InternalS_MutingSwitch22, __CONST_WORD_128, __CONST_WORD_0)));
+        this.InternalDiagCodeX = (ushort)(ACTF.__ACTF(this.InternalS_MutingSwitch11, __CONST_WORD_16, __CONST_WORD_0) | ACTF.__ACTF(this.InternalS_MutingSwitch12, __CONST_WORD_32, __CONST_WORD_0) | ACTF.__ACTF(this.InternalS_MutingSwitch21, __CONST_WORD_64, __CONST_WORD_0) | ACTF.__ACTF(this.InternalS_MutingSwitch22, __CONST_WORD_128, __CONST_WORD_0));
         this.InternalState1 = InternalState;
         this.InternalState = ACTF.__ACTF(this.Activate, this.InternalState1, __CONST_WORD_0);
 
@@ -350,7 +350,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             this.InternalState = ACTF.__ACTF(this.InternalS_AOPD_In, this.InternalState1, __CONST_WORD_32770);
             this.InternalState1 = InternalState;
-            this.InternalState = ACTF.__ACTF(((!this.MutingEnable & (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22)) && (!this.InternalS_MutingSwitch11 && !this.InternalS_MutingSwitch12) || !this.MutingEnable & (this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12) && (!this.InternalS_MutingSwitch21 && !this.InternalS_MutingSwitch22) || ((this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22) || this.Q_R_TRIG_S_MutingSwitch11 && this.InternalS_MutingSwitch12 && !this.Q_R_TRIG_S_MutingSwitch12 || this.Q_R_TRIG_S_MutingSwitch12 && this.InternalS_MutingSwitch11 && !this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch21 && this.InternalS_MutingSwitch22 && !this.Q_R_TRIG_S_MutingSwitch22 || this.Q_R_TRIG_S_MutingSwitch22 && this.InternalS_MutingSwitch21 && !this.Q_R_TRIG_S_MutingSwitch21 || this.InternalS_MutingSwitch11 && !this.Q_R_TRIG_S_MutingSwitch11 && this.InternalS_MutingSwitch12 && !this.Q_R_TRIG_S_MutingSwitch12 || this.InternalS_MutingSwitch21 && !this.Q_R_TRIG_S_MutingSwitch21 && this.InternalS_MutingSwitch22 && !this.Q_R_TRIG_S_MutingSwitch22)), ACTF.__ACTF(this.MutingEnable, (ushort)((uint)__CONST_WORD_49156 | (uint)this.InternalDiagCodeX), (ushort)((uint)__CONST_WORD_52996 | (uint)this.InternalDiagCodeX)), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(((!this.MutingEnable & (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22)) && (!this.InternalS_MutingSwitch11 && !this.InternalS_MutingSwitch12) || !this.MutingEnable & (this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12) && (!this.InternalS_MutingSwitch21 && !this.InternalS_MutingSwitch22) || ((this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22) || this.Q_R_TRIG_S_MutingSwitch11 && this.InternalS_MutingSwitch12 && !this.Q_R_TRIG_S_MutingSwitch12 || this.Q_R_TRIG_S_MutingSwitch12 && this.InternalS_MutingSwitch11 && !this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch21 && this.InternalS_MutingSwitch22 && !this.Q_R_TRIG_S_MutingSwitch22 || this.Q_R_TRIG_S_MutingSwitch22 && this.InternalS_MutingSwitch21 && !this.Q_R_TRIG_S_MutingSwitch21 || this.InternalS_MutingSwitch11 && !this.Q_R_TRIG_S_MutingSwitch11 && this.InternalS_MutingSwitch12 && !this.Q_R_TRIG_S_MutingSwitch12 || this.InternalS_MutingSwitch21 && !this.Q_R_TRIG_S_MutingSwitch21 && this.InternalS_MutingSwitch22 && !this.Q_R_TRIG_S_MutingSwitch22)), ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_49156 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
         else if (__CONST_WORD_32769 == this.InternalState)
         {
@@ -385,7 +385,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch11 || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22)));
             this.InternalStateCheck11_12 = (errorCondition == false);
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck11_12;
-            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)((uint)__CONST_WORD_49412 | (uint)this.InternalDiagCodeX), (ushort)((uint)__CONST_WORD_52996 | (uint)this.InternalDiagCodeX)), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_49412 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
         else if (__CONST_WORD_33553 == this.InternalState)
         {
@@ -398,7 +398,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch12 || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22)));
             this.InternalStateCheck11_12 = (errorCondition == false);
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck11_12;
-            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)((uint)__CONST_WORD_49668 | (uint)this.InternalDiagCodeX), (ushort)((uint)__CONST_WORD_52996 | (uint)this.InternalDiagCodeX)), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_49668 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
         else if (__CONST_WORD_32786 == this.InternalState)
         {
@@ -412,7 +412,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_49924 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_49924 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_32788 == this.InternalState)
         {
@@ -423,7 +423,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12 || !this.InternalS_MutingSwitch21));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
             this.InternalStateCheck21_22 = this.InternalStateActiveStoreMaxMut;
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_50180 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50180 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33556 == this.InternalState)
         {
@@ -434,7 +434,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12 || !this.InternalS_MutingSwitch22));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
             this.InternalStateCheck21_22 = this.InternalStateActiveStoreMaxMut;
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_50436 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50436 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_32801 == this.InternalState)
         {
@@ -444,7 +444,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             bool errorCondition = (((((((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22)) || ((this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22))) || ((this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)))))));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_50692 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50692 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33058 == this.InternalState)
         {
@@ -457,7 +457,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch21 || (this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12)));
             this.InternalStateCheck21_22 = (errorCondition == false);
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck21_22;
-            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)((uint)__CONST_WORD_50948 | (uint)this.InternalDiagCodeX), (ushort)((uint)__CONST_WORD_52996 | (uint)this.InternalDiagCodeX)), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_50948 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
         else if (__CONST_WORD_33826 == this.InternalState)
         {
@@ -470,7 +470,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch22 || (this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12)));
             this.InternalStateCheck21_22 = (errorCondition == false);
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck21_22;
-            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)((uint)__CONST_WORD_51204 | (uint)this.InternalDiagCodeX), (ushort)((uint)__CONST_WORD_52996 | (uint)this.InternalDiagCodeX)), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_51204 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
         else if (__CONST_WORD_33057 == this.InternalState)
         {
@@ -484,7 +484,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_51460 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51460 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33044 == this.InternalState)
         {
@@ -495,7 +495,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22 || !this.InternalS_MutingSwitch11));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
             this.InternalStateCheck11_12 = this.InternalStateActiveStoreMaxMut;
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_51716 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51716 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33812 == this.InternalState)
         {
@@ -506,7 +506,7 @@ public class SF_MutingPar_V1_00
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22 || !this.InternalS_MutingSwitch12));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
             this.InternalStateCheck11_12 = this.InternalStateActiveStoreMaxMut;
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_51972 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51972 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33042 == this.InternalState)
         {
@@ -516,7 +516,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             bool errorCondition = ((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22) || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22) && (this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) || (this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)));
             this.InternalStateActiveStoreMaxMut = (errorCondition == false);
-            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)((uint)__CONST_WORD_52228 | (uint)this.InternalDiagCodeX), this.InternalState1);
+            this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_52228 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_49153 == this.InternalState)
         {
