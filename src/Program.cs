@@ -383,7 +383,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_AOPD_In, this.InternalState1, __CONST_WORD_32770);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch11 || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22)));
-            this.InternalStateCheck11_12 = (errorCondition == false);
+            this.InternalStateCheck11_12 = !errorCondition;
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck11_12;
             this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_49412 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
@@ -396,7 +396,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_AOPD_In, this.InternalState1, __CONST_WORD_32770);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch12 || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22)));
-            this.InternalStateCheck11_12 = (errorCondition == false);
+            this.InternalStateCheck11_12 = !errorCondition;
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck11_12;
             this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_49668 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
@@ -411,7 +411,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_49924 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_32788 == this.InternalState)
@@ -421,7 +421,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12 || !this.InternalS_MutingSwitch21));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalStateCheck21_22 = this.InternalStateActiveStoreMaxMut;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50180 | this.InternalDiagCodeX), this.InternalState1);
         }
@@ -432,7 +432,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch11 || !this.InternalS_MutingSwitch12 || !this.InternalS_MutingSwitch22));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalStateCheck21_22 = this.InternalStateActiveStoreMaxMut;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50436 | this.InternalDiagCodeX), this.InternalState1);
         }
@@ -443,7 +443,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = (((((((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22)) || ((this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22))) || ((this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)))))));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50692 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33058 == this.InternalState)
@@ -455,7 +455,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_AOPD_In, this.InternalState1, __CONST_WORD_32770);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch21 || (this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12)));
-            this.InternalStateCheck21_22 = (errorCondition == false);
+            this.InternalStateCheck21_22 = !errorCondition;
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck21_22;
             this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_50948 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
@@ -468,7 +468,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_AOPD_In, this.InternalState1, __CONST_WORD_32770);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.MutingEnable || !this.InternalS_MutingSwitch22 || (this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12)));
-            this.InternalStateCheck21_22 = (errorCondition == false);
+            this.InternalStateCheck21_22 = !errorCondition;
             this.InternalStateActiveStoreMaxMut = this.InternalStateCheck21_22;
             this.InternalState = ACTF.__ACTF(errorCondition, ACTF.__ACTF(this.MutingEnable, (ushort)(__CONST_WORD_51204 | this.InternalDiagCodeX), (ushort)(__CONST_WORD_52996 | this.InternalDiagCodeX)), this.InternalState1);
         }
@@ -483,7 +483,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51460 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_33044 == this.InternalState)
@@ -493,7 +493,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22 || !this.InternalS_MutingSwitch11));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalStateCheck11_12 = this.InternalStateActiveStoreMaxMut;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51716 | this.InternalDiagCodeX), this.InternalState1);
         }
@@ -504,7 +504,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((!this.InternalS_MutingSwitch21 || !this.InternalS_MutingSwitch22 || !this.InternalS_MutingSwitch12));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalStateCheck11_12 = this.InternalStateActiveStoreMaxMut;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_51972 | this.InternalDiagCodeX), this.InternalState1);
         }
@@ -515,7 +515,7 @@ public class SF_MutingPar_V1_00
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
             bool errorCondition = ((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22) || (this.InternalS_MutingSwitch21 || this.InternalS_MutingSwitch22) && (this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) || (this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)));
-            this.InternalStateActiveStoreMaxMut = (errorCondition == false);
+            this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_52228 | this.InternalDiagCodeX), this.InternalState1);
         }
         else if (__CONST_WORD_49153 == this.InternalState)
@@ -538,7 +538,7 @@ public class SF_MutingPar_V1_00
         }
         else if (__CONST_WORD_49157 == this.InternalState)
         {
-            this.InternalState = ACTF.__ACTF((((this.DiscTime11_12 > __CONST_TIME_4000) != true) && ((this.DiscTime21_22 > __CONST_TIME_4000) != true) && ((this.MaxMutingTime > __CONST_TIME_600000) != true) && this.Q_R_TRIG_Reset), __CONST_WORD_32769, __CONST_WORD_49157);
+            this.InternalState = ACTF.__ACTF((!(this.DiscTime11_12 > __CONST_TIME_4000) && !(this.DiscTime21_22 > __CONST_TIME_4000) && !(this.MaxMutingTime > __CONST_TIME_600000) && this.Q_R_TRIG_Reset), __CONST_WORD_32769, __CONST_WORD_49157);
         }
         else if (__CONST_WORD_49158 == this.InternalState)
         {
@@ -601,7 +601,7 @@ public class SF_MutingPar_V1_00
         this.Q_TON_DiscTime21_22 = this.TON_DiscTime21_22.Q;
         this.InternalState1 = InternalState;
         this.InternalState = ACTF.__ACTF(this.Q_TON_DiscTime21_22, __CONST_WORD_49160, this.InternalState1);
-        this.Ready = (this.InternalState == __CONST_WORD_0) != true;
+        this.Ready = this.InternalState != __CONST_WORD_0;
         this.S_AOPD_Out = ((this.InternalState == __CONST_WORD_32768 || this.InternalState == __CONST_WORD_32785 || (this.InternalState == __CONST_WORD_33553 || this.InternalState == __CONST_WORD_32786) || (this.InternalState == __CONST_WORD_32788 || this.InternalState == __CONST_WORD_33556 || (this.InternalState == __CONST_WORD_32801 || this.InternalState == __CONST_WORD_33058)) || (this.InternalState == __CONST_WORD_33826 || this.InternalState == __CONST_WORD_33057 || (this.InternalState == __CONST_WORD_33044 || this.InternalState == __CONST_WORD_33812) || this.InternalState == __CONST_WORD_33042)));
         this.S_MutingActive = ((this.InternalState == __CONST_WORD_32786 || this.InternalState == __CONST_WORD_32788 || (this.InternalState == __CONST_WORD_33556 || this.InternalState == __CONST_WORD_32801) || (this.InternalState == __CONST_WORD_33057 || this.InternalState == __CONST_WORD_33044 || (this.InternalState == __CONST_WORD_33812 || this.InternalState == __CONST_WORD_33042))));
         this.Error = ((this.InternalState & __CONST_WORD_49152) == __CONST_WORD_49152);
