@@ -442,7 +442,7 @@ public class SF_MutingPar_V1_00
             this.InternalState1 = InternalState;
             this.InternalState = ACTF.__ACTF(this.InternalS_MutingLamp, this.InternalState1, __CONST_WORD_49155);
             this.InternalState1 = InternalState;
-            bool errorCondition = (((((((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22)) || ((this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22))) || ((this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)))))));
+            bool errorCondition = ((this.Q_R_TRIG_S_MutingSwitch11 || this.Q_R_TRIG_S_MutingSwitch12 || (this.Q_R_TRIG_S_MutingSwitch21 || this.Q_R_TRIG_S_MutingSwitch22) || (this.InternalS_MutingSwitch11 || this.InternalS_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22) || (this.Q_F_TRIG_S_MutingSwitch11 || this.Q_F_TRIG_S_MutingSwitch12) && (this.Q_F_TRIG_S_MutingSwitch21 || this.Q_F_TRIG_S_MutingSwitch22)));
             this.InternalStateActiveStoreMaxMut = !errorCondition;
             this.InternalState = ACTF.__ACTF(errorCondition, (ushort)(__CONST_WORD_50692 | this.InternalDiagCodeX), this.InternalState1);
         }
